@@ -132,8 +132,8 @@ namespace ErrorDef
         public const long OP_RW_MODE_MISMATCH = 16404;
         public const long NO_AT_RESPONSE_AVAILABLE = 16405;
         /// <summary>
-        /// BOARD_TEST_SWITCHING_FAIL, at 16416, stands alone after 16405. The next group starts at
-        /// 16897.
+        /// BOARD_TEST_SWITCHING_FAILED, at 16416, stands alone after 16405. The next group starts
+        /// at 16897.
         /// </summary>
         public const long BOARD_TEST_SWITCHING_FAILED = 16416;
         public const long SET_COMM_MASK_FAILED = 16897;
