@@ -1,7 +1,5 @@
 namespace ErrorDef
 {
-    using System.Runtime.CompilerServices;
-
     /// <summary>
     /// The Error code definition
     /// </summary>
